@@ -3,7 +3,7 @@ using DataAccess;
 using DataAccess.WarehouseSystem.Bill_QTCK;
 using DataAccess.WarehouseSystem.Bill_QTRK;
 
-// 创建八个数据访问类, 每行打印一个的完整类型名
+// 创建八个数据访问类, 每行打印一个类的完整类型名
 class Program
 {
     static void Main()
